@@ -1,0 +1,71 @@
+// Stand-in for the Unity engine: only what the scripts and the example call; no scenes, rendering or frame loop.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine;
+
+public class Object {
+    private static readonly List<Object> live = new List<Object>();
+
+    public Object() => live.Add(this);
+
+    public static Object FindObjectOfType(System.Type type) => live.Find(o => type.IsInstanceOfType(o));
+}
+
+public class MonoBehaviour : Object {
+    public GameObject gameObject;
+
+    public void SendMessage(string methodName) =>
+        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+}
+
+public class GameObject : Object {
+    public string name;
+    public Transform transform = new Transform();
+
+    public GameObject(string name) => this.name = name;
+
+    public T AddComponent<T>() where T : MonoBehaviour, new() {
+        T component = new T();
+        component.gameObject = this;
+        return component;
+    }
+}
+
+public class Transform {
+    public Vector3 forward, up;
+
+    public void LookAt(Vector3 target, Vector3 worldUp) {
+        forward = target.normalized;
+        up = worldUp;
+    }
+}
+
+public struct Vector3 {
+    public float x, y, z;
+
+    public Vector3(float x, float y, float z) {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+    }
+
+    public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+    public Vector3 normalized => this * (1 / (float)System.Math.Sqrt(x * x + y * y + z * z));
+
+    public override string ToString() => string.Format("({0:F2}, {1:F2}, {2:F2})", x, y, z);
+}
+
+public static class Debug {
+    public static void Log(object message) => System.Console.WriteLine(message);
+}
+
+public static class Application {
+    public static string loadedLevelName;
+
+    public static void LoadLevelAsync(string name) {
+        loadedLevelName = name;
+        Debug.Log("Loading level " + name);
+    }
+}
