@@ -10,6 +10,7 @@ public static class Program {
         state.setInvertAxis(args[4]);
         state.setDemoMode(args[5]);
         state.startState();
+        state = AppState.Instance;
         Debug.Log(string.Join(" ", state.getLevel(), state.getFrameRate(), state.getTranslationAmount(),
             state.getRotationAmount(), state.getInvertAxis(), state.getDemoMode()));
 
@@ -20,6 +21,5 @@ public static class Program {
         SilverLiningSphereOrientor stars = new GameObject("Stars").AddComponent<SilverLiningSphereOrientor>();
         stars.SendMessage("Update");
         Debug.Log(stars.gameObject.transform.forward + " " + stars.gameObject.transform.up);
-        state.OnApplicationQuit();
     }
 }

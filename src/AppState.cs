@@ -10,6 +10,7 @@ public class AppState : MonoBehaviour {
             if (instance == null) {
                 // Created on first access, so this getter never returns null.
                 instance = new GameObject ("AppState").AddComponent<AppState> ();
+                DontDestroyOnLoad (instance.gameObject);
             }
             return instance;
         }

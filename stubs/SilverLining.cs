@@ -1,4 +1,4 @@
-// Stand-in for the SilverLining sky renderer: it draws nothing and hands back the pole and direction it is given.
+// Stand-in for the SilverLining sky renderer: it draws nothing.
 using UnityEngine;
 
 public class SilverLining : MonoBehaviour {

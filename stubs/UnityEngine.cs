@@ -1,15 +1,22 @@
-// Stand-in for the Unity engine: only what the scripts and the example call; no scenes, rendering or frame loop.
+// Stand-in for the Unity engine: only the members called here.
 using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine;
 
 public class Object {
-    private static readonly List<Object> live = new List<Object>();
+    internal static readonly List<Object> live = new();
+    internal bool kept;
 
     public Object() => live.Add(this);
 
-    public static Object FindObjectOfType(System.Type type) => live.Find(o => type.IsInstanceOfType(o));
+    public static Object FindObjectOfType(System.Type type) => live.Find(type.IsInstanceOfType);
+
+    public static void DontDestroyOnLoad(Object target) => target.kept = true;
+
+    public static bool operator ==(Object a, Object b) => ReferenceEquals(a, b) || !live.Contains(a) && !live.Contains(b);
+
+    public static bool operator !=(Object a, Object b) => !(a == b);
 }
 
 public class MonoBehaviour : Object {
@@ -20,10 +27,9 @@ public class MonoBehaviour : Object {
 }
 
 public class GameObject : Object {
-    public string name;
     public Transform transform = new Transform();
 
-    public GameObject(string name) => this.name = name;
+    public GameObject(string name) { }
 
     public T AddComponent<T>() where T : MonoBehaviour, new() {
         T component = new T();
@@ -44,17 +50,13 @@ public class Transform {
 public struct Vector3 {
     public float x, y, z;
 
-    public Vector3(float x, float y, float z) {
-        this.x = x;
-        this.y = y;
-        this.z = z;
-    }
+    public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 
     public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 
     public Vector3 normalized => this * (1 / (float)System.Math.Sqrt(x * x + y * y + z * z));
 
-    public override string ToString() => string.Format("({0:F2}, {1:F2}, {2:F2})", x, y, z);
+    public override string ToString() => $"({x}, {y}, {z})";
 }
 
 public static class Debug {
@@ -65,6 +67,7 @@ public static class Application {
     public static string loadedLevelName;
 
     public static void LoadLevelAsync(string name) {
+        Object.live.RemoveAll(o => !((o as MonoBehaviour)?.gameObject ?? o).kept);
         loadedLevelName = name;
         Debug.Log("Loading level " + name);
     }

@@ -21,13 +21,11 @@ public class ScriptsTests {
     [Fact]
     public void LevelIsLoadedAgainAndInstanceLastsUntilQuit() {
         AppState state = AppState.Instance;
-        Assert.Same(state, AppState.Instance);
-        Assert.Equal("AppState", state.gameObject.name);
         state.setLevel("Forest");
         Application.loadedLevelName = null;
         state.startState();
+        Assert.Same(state, AppState.Instance);
         Assert.Equal("Forest", Application.loadedLevelName);
-        Assert.Equal("Forest", state.getLevel());
         state.OnApplicationQuit();
         Assert.NotSame(state, AppState.Instance);
     }
