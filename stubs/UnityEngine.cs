@@ -54,7 +54,7 @@ public struct Vector3 {
 
     public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 
-    public Vector3 normalized => this * (1 / (float)System.Math.Sqrt(x * x + y * y + z * z));
+    public Vector3 normalized => this * (1 / System.MathF.Sqrt(x * x + y * y + z * z));
 
     public override string ToString() => $"({x}, {y}, {z})";
 }
